@@ -7,7 +7,7 @@
 set -u
 stubs=$(cd "$(dirname "$0")" && pwd)
 run=$(mktemp -d)
-trap 'kill $server $explorer 2> /dev/null; wait; rm -rf "$run"' EXIT
+trap 'kill ${server-} ${explorer-} 2> /dev/null; wait; rm -rf "$run"' EXIT
 cp -r "$stubs/registry" "$stubs/updates" "$run"
 mkdir "$run/bin"
 cc -o "$run/bin/explorer.exe" "$stubs/explorer.c" || exit 1
