@@ -55,7 +55,7 @@ namespace CloseThreshold
         }
 
         /// <summary>
-        /// Kills every process whose name starts with "explorer", in any case, then starts
+        /// Kills every process named "explorer", in any case, then starts
         /// explorer.exe only if none is running after one second.
         /// </summary>
         private void RestartExplorer()
@@ -63,7 +63,7 @@ namespace CloseThreshold
             Process[] CollectionOfProcesses = Process.GetProcesses();
             foreach (var proc in CollectionOfProcesses)
             {
-                if (proc.ProcessName.ToLower().StartsWith("explorer"))
+                if (proc.ProcessName.ToLower() == "explorer")
                 {
                     proc.Kill();
                 }
@@ -76,7 +76,7 @@ namespace CloseThreshold
                 bool found = false;
                 foreach (var proc in Process.GetProcesses())
                 {
-                    if (proc.ProcessName.ToLower().StartsWith("explorer"))
+                    if (proc.ProcessName.ToLower() == "explorer")
                     {
                         found = true;
                         break;

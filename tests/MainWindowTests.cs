@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -55,7 +56,7 @@ namespace CloseThreshold.Tests
 
         private static int[] Explorers()
         {
-            return Process.GetProcesses().Where(p => p.ProcessName.ToLower().StartsWith("explorer")).Select(p => p.Id).ToArray();
+            return Process.GetProcesses().Where(p => p.ProcessName.ToLower() == "explorer").Select(p => p.Id).ToArray();
         }
 
         [Fact]
@@ -85,7 +86,25 @@ namespace CloseThreshold.Tests
             this.Trackbar("TouchCloseThresholdPercent").Value = 50;
             this.Trackbar("CloseDwellTimeout").Value = 700;
             int[] before = Explorers();
-            Helpers.Click(this.form, "btnApply");
+            // Another program whose name only begins with "explorer" is left running.
+            string otherPath = Path.Combine(Path.GetTempPath(), "explorer2");
+            File.Copy("/bin/sleep", otherPath, true);
+            using (Process other = Process.Start(otherPath, "60"))
+            {
+                try
+                {
+                    Helpers.Click(this.form, "btnApply");
+                    Assert.False(other.HasExited);
+                }
+                finally
+                {
+                    if (!other.HasExited)
+                    {
+                        other.Kill();
+                    }
+                    File.Delete(otherPath);
+                }
+            }
             Assert.Equal(new object[] { 21, 99 - 50 + 5, 700 }, new[] { Stored("MouseCloseThresholdPercent"), Stored("TouchCloseThresholdPercent"), Stored("CloseDwellTimeout") });
             Assert.NotEmpty(Explorers());
             Assert.Empty(Explorers().Intersect(before));
