@@ -12,7 +12,7 @@ namespace CloseThreshold
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private WinaeroControls.ButtonEx btnApply;
         private WinaeroControls.ButtonEx btnReset;
-        private WinaeroControls.ButtonEx tbnSettings;
+        private WinaeroControls.ButtonEx btnSettings;
         private WinaeroControls.GroupBoxEx grpTouch;
         private WinaeroControls.TrackbarEx TouchCloseThresholdPercent;
         private WinaeroControls.GroupBoxEx grpClose;
@@ -47,7 +47,7 @@ namespace CloseThreshold
             this.TouchCloseThresholdPercent = new WinaeroControls.TrackbarEx();
             this.btnApply = new WinaeroControls.ButtonEx();
             this.btnReset = new WinaeroControls.ButtonEx();
-            this.tbnSettings = new WinaeroControls.ButtonEx();
+            this.btnSettings = new WinaeroControls.ButtonEx();
             this.winaeroStatusBar1 = new WinaeroControls.WinaeroStatusBar();
             this.grpMouse = new WinaeroControls.GroupBoxEx();
             this.MouseCloseThresholdPercent = new WinaeroControls.TrackbarEx();
@@ -66,7 +66,7 @@ namespace CloseThreshold
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 40F));
             this.tableLayoutPanel1.Controls.Add(this.btnApply, 0, 0);
             this.tableLayoutPanel1.Controls.Add(this.btnReset, 1, 0);
-            this.tableLayoutPanel1.Controls.Add(this.tbnSettings, 3, 0);
+            this.tableLayoutPanel1.Controls.Add(this.btnSettings, 3, 0);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(5, 304);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
@@ -177,19 +177,19 @@ namespace CloseThreshold
             this.btnReset.UseVisualStyleBackColor = true;
             this.btnReset.Click += new System.EventHandler(this.btnReset_Click);
             // 
-            // tbnSettings
+            // btnSettings
             // 
-            this.tbnSettings.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tbnSettings.Image = global::CloseThreshold.Properties.Resources.settings;
-            this.tbnSettings.Location = new System.Drawing.Point(373, 3);
-            this.tbnSettings.Name = "tbnSettings";
-            this.tbnSettings.Size = new System.Drawing.Size(34, 31);
-            this.tbnSettings.TabIndex = 2;
-            this.tbnSettings.Translated = true;
-            this.tbnSettings.TranslatorID = null;
-            this.tbnSettings.UseElevationIcon = false;
-            this.tbnSettings.UseVisualStyleBackColor = true;
-            this.tbnSettings.Click += new System.EventHandler(this.tbnSettings_Click);
+            this.btnSettings.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnSettings.Image = global::CloseThreshold.Properties.Resources.settings;
+            this.btnSettings.Location = new System.Drawing.Point(373, 3);
+            this.btnSettings.Name = "btnSettings";
+            this.btnSettings.Size = new System.Drawing.Size(34, 31);
+            this.btnSettings.TabIndex = 2;
+            this.btnSettings.Translated = true;
+            this.btnSettings.TranslatorID = null;
+            this.btnSettings.UseElevationIcon = false;
+            this.btnSettings.UseVisualStyleBackColor = true;
+            this.btnSettings.Click += new System.EventHandler(this.btnSettings_Click);
             // 
             // winaeroStatusBar1
             // 

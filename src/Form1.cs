@@ -148,7 +148,7 @@ namespace CloseThreshold
             this.Close();
         }
 
-        private void tbnSettings_Click(object sender, EventArgs e)
+        private void btnSettings_Click(object sender, EventArgs e)
         {
             FormSettings tf = new FormSettings();
             tf.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;

@@ -59,12 +59,12 @@ namespace CloseThreshold.Tests
                     box.Checked = tick ?? box.Checked;
                     Helpers.Click(form, "btnCloseSettinngs");
                 };
-                Helpers.Answer(() => Helpers.Click(main, "tbnSettings"), form => settings(form, null));
+                Helpers.Answer(() => Helpers.Click(main, "btnSettings"), form => settings(form, null));
                 Assert.True(ticked);
                 Assert.True(AppManager.isUpdatesCheckEnabled());
-                Helpers.Answer(() => Helpers.Click(main, "tbnSettings"), form => settings(form, false));
+                Helpers.Answer(() => Helpers.Click(main, "btnSettings"), form => settings(form, false));
                 Assert.False(AppManager.isUpdatesCheckEnabled());
-                Helpers.Answer(() => Helpers.Click(main, "tbnSettings"), form => settings(form, true));
+                Helpers.Answer(() => Helpers.Click(main, "btnSettings"), form => settings(form, true));
                 Assert.False(ticked);
                 Assert.True(AppManager.isUpdatesCheckEnabled());
             }
