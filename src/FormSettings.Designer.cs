@@ -7,7 +7,7 @@ namespace CloseThreshold
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private WinaeroControls.ButtonEx btnCloseSettinngs;
+        private WinaeroControls.ButtonEx btnCloseSettings;
         private WinaeroControls.GroupBoxEx grpSettings;
         private WinaeroControls.CheckBoxEx chkCheckForUpdates;
 
@@ -34,7 +34,7 @@ namespace CloseThreshold
         private void InitializeComponent()
         {
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.btnCloseSettinngs = new WinaeroControls.ButtonEx();
+            this.btnCloseSettings = new WinaeroControls.ButtonEx();
             this.grpSettings = new WinaeroControls.GroupBoxEx();
             this.chkCheckForUpdates = new WinaeroControls.CheckBoxEx();
             this.tableLayoutPanel1.SuspendLayout();
@@ -46,7 +46,7 @@ namespace CloseThreshold
             this.tableLayoutPanel1.ColumnCount = 2;
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 110F));
-            this.tableLayoutPanel1.Controls.Add(this.btnCloseSettinngs, 1, 0);
+            this.tableLayoutPanel1.Controls.Add(this.btnCloseSettings, 1, 0);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(10, 72);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
@@ -55,19 +55,19 @@ namespace CloseThreshold
             this.tableLayoutPanel1.Size = new System.Drawing.Size(193, 33);
             this.tableLayoutPanel1.TabIndex = 4;
             // 
-            // btnCloseSettinngs
+            // btnCloseSettings
             // 
-            this.btnCloseSettinngs.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCloseSettinngs.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.btnCloseSettinngs.Location = new System.Drawing.Point(86, 3);
-            this.btnCloseSettinngs.Name = "btnCloseSettinngs";
-            this.btnCloseSettinngs.Size = new System.Drawing.Size(104, 27);
-            this.btnCloseSettinngs.TabIndex = 0;
-            this.btnCloseSettinngs.Text = "Close";
-            this.btnCloseSettinngs.Translated = false;
-            this.btnCloseSettinngs.TranslatorID = "btnClose";
-            this.btnCloseSettinngs.UseElevationIcon = false;
-            this.btnCloseSettinngs.UseVisualStyleBackColor = true;
+            this.btnCloseSettings.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCloseSettings.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.btnCloseSettings.Location = new System.Drawing.Point(86, 3);
+            this.btnCloseSettings.Name = "btnCloseSettings";
+            this.btnCloseSettings.Size = new System.Drawing.Size(104, 27);
+            this.btnCloseSettings.TabIndex = 0;
+            this.btnCloseSettings.Text = "Close";
+            this.btnCloseSettings.Translated = false;
+            this.btnCloseSettings.TranslatorID = "btnClose";
+            this.btnCloseSettings.UseElevationIcon = false;
+            this.btnCloseSettings.UseVisualStyleBackColor = true;
             // 
             // grpSettings
             // 
@@ -99,7 +99,7 @@ namespace CloseThreshold
             // FormSettings
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
-            this.CancelButton = this.btnCloseSettinngs;
+            this.CancelButton = this.btnCloseSettings;
             this.ClientSize = new System.Drawing.Size(213, 108);
             this.Controls.Add(this.grpSettings);
             this.Controls.Add(this.tableLayoutPanel1);

@@ -57,7 +57,7 @@ namespace CloseThreshold.Tests
                     CheckBox box = (CheckBox)form.Controls.Find("chkCheckForUpdates", true)[0];
                     ticked = box.Checked;
                     box.Checked = tick ?? box.Checked;
-                    Helpers.Click(form, "btnCloseSettinngs");
+                    Helpers.Click(form, "btnCloseSettings");
                 };
                 Helpers.Answer(() => Helpers.Click(main, "btnSettings"), form => settings(form, null));
                 Assert.True(ticked);
