@@ -60,8 +60,7 @@ namespace CloseThreshold
         /// </summary>
         private void RestartExplorer()
         {            
-            Process[] CollectionOfProcesses = Process.GetProcesses();
-            foreach (var proc in CollectionOfProcesses)
+            foreach (var proc in Process.GetProcesses())
             {
                 if (proc.ProcessName.ToLower() == "explorer")
                 {
@@ -93,13 +92,9 @@ namespace CloseThreshold
         {
             if (Loading) return;
 
-            int vMouseCloseThresholdPercent = 90;
-            int vTouchCloseThresholdPercent = 90;
-            int vCloseDwellTimeout = 500;
-
-            vMouseCloseThresholdPercent = MouseCloseThresholdPercent.MaxValue - MouseCloseThresholdPercent.Value + MouseCloseThresholdPercent.MinValue;
-            vTouchCloseThresholdPercent = TouchCloseThresholdPercent.MaxValue - TouchCloseThresholdPercent.Value + TouchCloseThresholdPercent.MinValue;
-            vCloseDwellTimeout = CloseDwellTimeout.Value;
+            int vMouseCloseThresholdPercent = MouseCloseThresholdPercent.MaxValue - MouseCloseThresholdPercent.Value + MouseCloseThresholdPercent.MinValue;
+            int vTouchCloseThresholdPercent = TouchCloseThresholdPercent.MaxValue - TouchCloseThresholdPercent.Value + TouchCloseThresholdPercent.MinValue;
+            int vCloseDwellTimeout = CloseDwellTimeout.Value;
 
             RegistryKey imsw = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\ImmersiveShell\\Switcher");
             imsw.SetValue("MouseCloseThresholdPercent", vMouseCloseThresholdPercent, RegistryValueKind.DWord);
