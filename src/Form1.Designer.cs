@@ -105,7 +105,7 @@ namespace CloseThreshold
             this.CloseDwellTimeout.SmallStep = 1;
             this.CloseDwellTimeout.SpinnerSize = new System.Drawing.Size(90, 20);
             this.CloseDwellTimeout.TabIndex = 11;
-            this.CloseDwellTimeout.TickFrequency = 0x64;
+            this.CloseDwellTimeout.TickFrequency = 100;
             this.CloseDwellTimeout.Translated = false;
             this.CloseDwellTimeout.TranslatorID = "CloseDwellTimeout";
             this.CloseDwellTimeout.Value = 500;
@@ -140,7 +140,7 @@ namespace CloseThreshold
             this.TouchCloseThresholdPercent.SmallStep = 1;
             this.TouchCloseThresholdPercent.SpinnerSize = new System.Drawing.Size(90, 20);
             this.TouchCloseThresholdPercent.TabIndex = 10;
-            this.TouchCloseThresholdPercent.TickFrequency = 0x0A;
+            this.TouchCloseThresholdPercent.TickFrequency = 10;
             this.TouchCloseThresholdPercent.Translated = false;
             this.TouchCloseThresholdPercent.TranslatorID = "MouseCloseThresholdMinPercent";
             this.TouchCloseThresholdPercent.Value = 5;
