@@ -145,9 +145,9 @@ namespace CloseThreshold
 
         private void btnSettings_Click(object sender, EventArgs e)
         {
-            FormSettings tf = new FormSettings();
-            tf.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            tf.ShowDialog(this);
+            FormSettings settingsForm = new FormSettings();
+            settingsForm.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            settingsForm.ShowDialog(this);
         }
     }
 }
